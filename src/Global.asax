@@ -1,0 +1,1 @@
+<%@ Application Inherits="Ch10_UsingValidationControls.Global" Language="C#" %>

@@ -1,0 +1,5 @@
+namespace Ch10_UsingValidationControls {
+	public partial class Global {
+		private System.ComponentModel.IContainer components;
+	}
+}
