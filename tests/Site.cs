@@ -28,12 +28,12 @@ namespace Ch10_UsingValidationControls.Tests {
 			while ((line = start.StandardOutput.ReadLine()) != null && !line.StartsWith("http://")) {
 			}
 			Url = line ?? throw new InvalidOperationException("start.sh printed no URL");
-			for (var tries = 0; ; tries++) {
+			for (var tries = 0; tries < 120; tries++) {
 				try {
 					if (client.GetAsync(Url).Result.IsSuccessStatusCode) {
 						break;
 					}
-				} catch (AggregateException) when (tries < 120) {
+				} catch (AggregateException) {
 				}
 				Thread.Sleep(500);
 			}
